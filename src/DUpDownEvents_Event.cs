@@ -1,0 +1,6 @@
+namespace ComCtl2
+{
+    public interface DUpDownEvents_Event
+    {
+    }
+}

@@ -3,14 +3,15 @@
 #include <stdint.h>
 
 static void *vtbl[10], *control = vtbl;
+struct variant { uint16_t vt; uint16_t *name; void *record; };
 
 static int QueryInterface(void *self, void *iid, void **out) { *out = self; return 0; }
 static int AddRef(void *self) { return 1; }
-static int let_BuddyControl(void *self, uint16_t *variant)
+static int let_BuddyControl(void *self, struct variant variant)
 {
-    if (*variant != 8)
+    if (variant.vt != 8)
         return 0x800A017C;
-    for (uint16_t *name = *(uint16_t **) (variant + 4); *name; name++)
+    for (uint16_t *name = variant.name; *name; name++)
         putchar(*name);
     puts("");
     return 0;

@@ -24,7 +24,7 @@ namespace ComCtl2
         /// <summary>
         /// PreserveSig returns the HRESULT unchecked, so failures raise no exception.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void AboutBox();
         [DispId(0x610), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OLEDrag();
